@@ -1,0 +1,9 @@
+using System;
+
+namespace Zentevik.EvvaVex.Public.Interfaces.Services.MemoryManager
+{
+  public interface IBudgetMove
+  {
+    void MoveToBudget(String newBudgetId);
+  }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Zentevik.EvvaVex.Public.Interfaces.Services.MemoryManager
+{
+  public interface IPrimitiveArrayEx : IPrimitiveArray, IMemoryObject
+  {
+    Array UnwrapArray();
+
+    Int64 LongNumberOfElements { get; }
+  }
+}

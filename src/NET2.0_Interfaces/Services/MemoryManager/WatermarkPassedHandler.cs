@@ -1,0 +1,4 @@
+namespace Zentevik.EvvaVex.Public.Interfaces.Services.MemoryManager
+{
+  public delegate void WatermarkPassedHandler(object source, WatermarkEventArgs args);
+}
