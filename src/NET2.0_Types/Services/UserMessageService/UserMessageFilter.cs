@@ -1,0 +1,6 @@
+namespace Zentevik.EvvaVex.Public.Types.Services.UserMessageService
+{
+  public class UserMessageFilter
+  {
+  }
+}
