@@ -2,7 +2,7 @@ using System;
 
 namespace Zentevik.EvvaVex.Public.Interfaces.Services.MemoryManager
 {
-  public interface IPrimitiveArrayEx : IPrimitiveArray, IMemoryObject
+  public interface IPrimitiveArrayEx : IPrimitiveArray
   {
     Array UnwrapArray();
 
